@@ -406,6 +406,12 @@ Matress_CALSANEX[0, 9] = 1;
 				pictureBox76.Enabled = false;
 				pictureBox86.Enabled = false;
 				pictureBox96.Enabled = false;
+				pictureBox1006.Enabled = false;
+				pictureBox1106.Enabled = false;
+				pictureBox1206.Enabled = false;
+				pictureBox1306.Enabled = false;
+				pictureBox1406.Enabled = false;
+				pictureBox1506.Enabled = false;
         }
 
         /// <summary>
