@@ -499,6 +499,150 @@ namespace N_Qu
             pictureBox1509.Enabled = false;
         }
 
+        private void pictureBox1510_Click(object sender, EventArgs e)
+        {
+            this.Matress_CALSANEX[15, 9] = 1;
+            this.gard[9] = 15;
+
+            pictureBox1510.Image = global::N_Qu.Properties.Resources.CALSANEX;
+            pictureBox010.Enabled = false;
+            pictureBox110.Enabled = false;
+            pictureBox210.Enabled = false;
+            pictureBox310.Enabled = false;
+            pictureBox410.Enabled = false;
+            pictureBox510.Enabled = false;
+            pictureBox610.Enabled = false;
+            pictureBox710.Enabled = false;
+            pictureBox810.Enabled = false;
+            pictureBox910.Enabled = false;
+            pictureBox1010.Enabled = false;
+            pictureBox1110.Enabled = false;
+            pictureBox1210.Enabled = false;
+            pictureBox1310.Enabled = false;
+            pictureBox1410.Enabled = false;
+            pictureBox1510.Enabled = false;
+        }
+
+        private void pictureBox1410_Click(object sender, EventArgs e)
+        {
+            this.Matress_CALSANEX[14, 9] = 1;
+            this.gard[9] = 14;
+
+            pictureBox1410.Image = global::N_Qu.Properties.Resources.CALSANEX;
+            pictureBox010.Enabled = false;
+            pictureBox110.Enabled = false;
+            pictureBox210.Enabled = false;
+            pictureBox310.Enabled = false;
+            pictureBox410.Enabled = false;
+            pictureBox510.Enabled = false;
+            pictureBox610.Enabled = false;
+            pictureBox710.Enabled = false;
+            pictureBox810.Enabled = false;
+            pictureBox910.Enabled = false;
+            pictureBox1010.Enabled = false;
+            pictureBox1110.Enabled = false;
+            pictureBox1210.Enabled = false;
+            pictureBox1310.Enabled = false;
+            pictureBox1410.Enabled = false;
+            pictureBox1510.Enabled = false;
+        }
+
+        private void pictureBox1310_Click(object sender, EventArgs e)
+        {
+            this.Matress_CALSANEX[13, 9] = 1;
+            this.gard[9] = 13;
+
+            pictureBox1310.Image = global::N_Qu.Properties.Resources.CALSANEX;
+            pictureBox010.Enabled = false;
+            pictureBox110.Enabled = false;
+            pictureBox210.Enabled = false;
+            pictureBox310.Enabled = false;
+            pictureBox410.Enabled = false;
+            pictureBox510.Enabled = false;
+            pictureBox610.Enabled = false;
+            pictureBox710.Enabled = false;
+            pictureBox810.Enabled = false;
+            pictureBox910.Enabled = false;
+            pictureBox1010.Enabled = false;
+            pictureBox1110.Enabled = false;
+            pictureBox1210.Enabled = false;
+            pictureBox1310.Enabled = false;
+            pictureBox1410.Enabled = false;
+            pictureBox1510.Enabled = false;
+        }
+
+        private void pictureBox1210_Click(object sender, EventArgs e)
+        {
+            this.Matress_CALSANEX[12, 9] = 1;
+            this.gard[9] = 12;
+
+            pictureBox1210.Image = global::N_Qu.Properties.Resources.CALSANEX;
+            pictureBox010.Enabled = false;
+            pictureBox110.Enabled = false;
+            pictureBox210.Enabled = false;
+            pictureBox310.Enabled = false;
+            pictureBox410.Enabled = false;
+            pictureBox510.Enabled = false;
+            pictureBox610.Enabled = false;
+            pictureBox710.Enabled = false;
+            pictureBox810.Enabled = false;
+            pictureBox910.Enabled = false;
+            pictureBox1010.Enabled = false;
+            pictureBox1110.Enabled = false;
+            pictureBox1210.Enabled = false;
+            pictureBox1310.Enabled = false;
+            pictureBox1410.Enabled = false;
+            pictureBox1510.Enabled = false;
+        }
+
+        private void pictureBox1110_Click(object sender, EventArgs e)
+        {
+            this.Matress_CALSANEX[11, 9] = 1;
+            this.gard[9] = 11;
+
+            pictureBox1110.Image = global::N_Qu.Properties.Resources.CALSANEX;
+            pictureBox010.Enabled = false;
+            pictureBox110.Enabled = false;
+            pictureBox210.Enabled = false;
+            pictureBox310.Enabled = false;
+            pictureBox410.Enabled = false;
+            pictureBox510.Enabled = false;
+            pictureBox610.Enabled = false;
+            pictureBox710.Enabled = false;
+            pictureBox810.Enabled = false;
+            pictureBox910.Enabled = false;
+            pictureBox1010.Enabled = false;
+            pictureBox1110.Enabled = false;
+            pictureBox1210.Enabled = false;
+            pictureBox1310.Enabled = false;
+            pictureBox1410.Enabled = false;
+            pictureBox1510.Enabled = false;
+        }
+
+        private void pictureBox1010_Click(object sender, EventArgs e)
+        {
+            this.Matress_CALSANEX[10, 9] = 1;
+            this.gard[9] = 10;
+
+            pictureBox1010.Image = global::N_Qu.Properties.Resources.CALSANEX;
+            pictureBox010.Enabled = false;
+            pictureBox110.Enabled = false;
+            pictureBox210.Enabled = false;
+            pictureBox310.Enabled = false;
+            pictureBox410.Enabled = false;
+            pictureBox510.Enabled = false;
+            pictureBox610.Enabled = false;
+            pictureBox710.Enabled = false;
+            pictureBox810.Enabled = false;
+            pictureBox910.Enabled = false;
+            pictureBox1010.Enabled = false;
+            pictureBox1110.Enabled = false;
+            pictureBox1210.Enabled = false;
+            pictureBox1310.Enabled = false;
+            pictureBox1410.Enabled = false;
+            pictureBox1510.Enabled = false;
+        }
+
         /// <summary> 
         /// 清理所有正在使用的资源。
         /// </summary>

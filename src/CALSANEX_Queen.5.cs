@@ -685,6 +685,474 @@ namespace N_Qu
         }
 
         /// <summary>
+        /// This handler covers row 10 at column index 5.
+        /// </summary>
+        private void pictureBox1006_Click(object sender, EventArgs e)
+        {
+            Matress_CALSANEX[10, 5] = 1;
+            gard[5] = 10;
+            pictureBox1006.Image = global::N_Qu.Properties.Resources.CALSANEX;
+            pictureBox06.Enabled = false;
+            pictureBox16.Enabled = false;
+            pictureBox26.Enabled = false;
+            pictureBox36.Enabled = false;
+            pictureBox46.Enabled = false;
+            pictureBox56.Enabled = false;
+            pictureBox66.Enabled = false;
+            pictureBox76.Enabled = false;
+            pictureBox86.Enabled = false;
+            pictureBox96.Enabled = false;
+            pictureBox1006.Enabled = false;
+            pictureBox1106.Enabled = false;
+            pictureBox1206.Enabled = false;
+            pictureBox1306.Enabled = false;
+            pictureBox1406.Enabled = false;
+            pictureBox1506.Enabled = false;
+        }
+
+        /// <summary>
+        /// This handler covers row 11 at column index 5.
+        /// </summary>
+        private void pictureBox1106_Click(object sender, EventArgs e)
+        {
+            Matress_CALSANEX[11, 5] = 1;
+            gard[5] = 11;
+            pictureBox1106.Image = global::N_Qu.Properties.Resources.CALSANEX;
+            pictureBox06.Enabled = false;
+            pictureBox16.Enabled = false;
+            pictureBox26.Enabled = false;
+            pictureBox36.Enabled = false;
+            pictureBox46.Enabled = false;
+            pictureBox56.Enabled = false;
+            pictureBox66.Enabled = false;
+            pictureBox76.Enabled = false;
+            pictureBox86.Enabled = false;
+            pictureBox96.Enabled = false;
+            pictureBox1006.Enabled = false;
+            pictureBox1106.Enabled = false;
+            pictureBox1206.Enabled = false;
+            pictureBox1306.Enabled = false;
+            pictureBox1406.Enabled = false;
+            pictureBox1506.Enabled = false;
+        }
+
+        /// <summary>
+        /// This handler covers row 12 at column index 5.
+        /// </summary>
+        private void pictureBox1206_Click(object sender, EventArgs e)
+        {
+            Matress_CALSANEX[12, 5] = 1;
+            gard[5] = 12;
+            pictureBox1206.Image = global::N_Qu.Properties.Resources.CALSANEX;
+            pictureBox06.Enabled = false;
+            pictureBox16.Enabled = false;
+            pictureBox26.Enabled = false;
+            pictureBox36.Enabled = false;
+            pictureBox46.Enabled = false;
+            pictureBox56.Enabled = false;
+            pictureBox66.Enabled = false;
+            pictureBox76.Enabled = false;
+            pictureBox86.Enabled = false;
+            pictureBox96.Enabled = false;
+            pictureBox1006.Enabled = false;
+            pictureBox1106.Enabled = false;
+            pictureBox1206.Enabled = false;
+            pictureBox1306.Enabled = false;
+            pictureBox1406.Enabled = false;
+            pictureBox1506.Enabled = false;
+        }
+
+        /// <summary>
+        /// This handler covers row 13 at column index 5.
+        /// </summary>
+        private void pictureBox1306_Click(object sender, EventArgs e)
+        {
+            Matress_CALSANEX[13, 5] = 1;
+            gard[5] = 13;
+            pictureBox1306.Image = global::N_Qu.Properties.Resources.CALSANEX;
+            pictureBox06.Enabled = false;
+            pictureBox16.Enabled = false;
+            pictureBox26.Enabled = false;
+            pictureBox36.Enabled = false;
+            pictureBox46.Enabled = false;
+            pictureBox56.Enabled = false;
+            pictureBox66.Enabled = false;
+            pictureBox76.Enabled = false;
+            pictureBox86.Enabled = false;
+            pictureBox96.Enabled = false;
+            pictureBox1006.Enabled = false;
+            pictureBox1106.Enabled = false;
+            pictureBox1206.Enabled = false;
+            pictureBox1306.Enabled = false;
+            pictureBox1406.Enabled = false;
+            pictureBox1506.Enabled = false;
+        }
+
+        /// <summary>
+        /// This handler covers row 14 at column index 5.
+        /// </summary>
+        private void pictureBox1406_Click(object sender, EventArgs e)
+        {
+            Matress_CALSANEX[14, 5] = 1;
+            gard[5] = 14;
+            pictureBox1406.Image = global::N_Qu.Properties.Resources.CALSANEX;
+            pictureBox06.Enabled = false;
+            pictureBox16.Enabled = false;
+            pictureBox26.Enabled = false;
+            pictureBox36.Enabled = false;
+            pictureBox46.Enabled = false;
+            pictureBox56.Enabled = false;
+            pictureBox66.Enabled = false;
+            pictureBox76.Enabled = false;
+            pictureBox86.Enabled = false;
+            pictureBox96.Enabled = false;
+            pictureBox1006.Enabled = false;
+            pictureBox1106.Enabled = false;
+            pictureBox1206.Enabled = false;
+            pictureBox1306.Enabled = false;
+            pictureBox1406.Enabled = false;
+            pictureBox1506.Enabled = false;
+        }
+
+        /// <summary>
+        /// This handler covers row 15 at column index 5.
+        /// </summary>
+        private void pictureBox1506_Click(object sender, EventArgs e)
+        {
+            Matress_CALSANEX[15, 5] = 1;
+            gard[5] = 15;
+            pictureBox1506.Image = global::N_Qu.Properties.Resources.CALSANEX;
+            pictureBox06.Enabled = false;
+            pictureBox16.Enabled = false;
+            pictureBox26.Enabled = false;
+            pictureBox36.Enabled = false;
+            pictureBox46.Enabled = false;
+            pictureBox56.Enabled = false;
+            pictureBox66.Enabled = false;
+            pictureBox76.Enabled = false;
+            pictureBox86.Enabled = false;
+            pictureBox96.Enabled = false;
+            pictureBox1006.Enabled = false;
+            pictureBox1106.Enabled = false;
+            pictureBox1206.Enabled = false;
+            pictureBox1306.Enabled = false;
+            pictureBox1406.Enabled = false;
+            pictureBox1506.Enabled = false;
+        }
+
+        /// <summary>
+        /// This handler covers row 10 at column index 6.
+        /// </summary>
+        private void pictureBox1007_Click(object sender, EventArgs e)
+        {
+            Matress_CALSANEX[10, 6] = 1;
+            gard[6] = 10;
+            pictureBox1007.Image = global::N_Qu.Properties.Resources.CALSANEX;
+            pictureBox07.Enabled = false;
+            pictureBox17.Enabled = false;
+            pictureBox27.Enabled = false;
+            pictureBox37.Enabled = false;
+            pictureBox47.Enabled = false;
+            pictureBox57.Enabled = false;
+            pictureBox67.Enabled = false;
+            pictureBox77.Enabled = false;
+            pictureBox87.Enabled = false;
+            pictureBox97.Enabled = false;
+            pictureBox1007.Enabled = false;
+            pictureBox1107.Enabled = false;
+            pictureBox1207.Enabled = false;
+            pictureBox1307.Enabled = false;
+            pictureBox1407.Enabled = false;
+            pictureBox1507.Enabled = false;
+        }
+
+        /// <summary>
+        /// This handler covers row 11 at column index 6.
+        /// </summary>
+        private void pictureBox1107_Click(object sender, EventArgs e)
+        {
+            Matress_CALSANEX[11, 6] = 1;
+            gard[6] = 11;
+            pictureBox1107.Image = global::N_Qu.Properties.Resources.CALSANEX;
+            pictureBox07.Enabled = false;
+            pictureBox17.Enabled = false;
+            pictureBox27.Enabled = false;
+            pictureBox37.Enabled = false;
+            pictureBox47.Enabled = false;
+            pictureBox57.Enabled = false;
+            pictureBox67.Enabled = false;
+            pictureBox77.Enabled = false;
+            pictureBox87.Enabled = false;
+            pictureBox97.Enabled = false;
+            pictureBox1007.Enabled = false;
+            pictureBox1107.Enabled = false;
+            pictureBox1207.Enabled = false;
+            pictureBox1307.Enabled = false;
+            pictureBox1407.Enabled = false;
+            pictureBox1507.Enabled = false;
+        }
+
+        /// <summary>
+        /// This handler covers row 12 at column index 6.
+        /// </summary>
+        private void pictureBox1207_Click(object sender, EventArgs e)
+        {
+            Matress_CALSANEX[12, 6] = 1;
+            gard[6] = 12;
+            pictureBox1207.Image = global::N_Qu.Properties.Resources.CALSANEX;
+            pictureBox07.Enabled = false;
+            pictureBox17.Enabled = false;
+            pictureBox27.Enabled = false;
+            pictureBox37.Enabled = false;
+            pictureBox47.Enabled = false;
+            pictureBox57.Enabled = false;
+            pictureBox67.Enabled = false;
+            pictureBox77.Enabled = false;
+            pictureBox87.Enabled = false;
+            pictureBox97.Enabled = false;
+            pictureBox1007.Enabled = false;
+            pictureBox1107.Enabled = false;
+            pictureBox1207.Enabled = false;
+            pictureBox1307.Enabled = false;
+            pictureBox1407.Enabled = false;
+            pictureBox1507.Enabled = false;
+        }
+
+        /// <summary>
+        /// This handler covers row 13 at column index 6.
+        /// </summary>
+        private void pictureBox1307_Click(object sender, EventArgs e)
+        {
+            Matress_CALSANEX[13, 6] = 1;
+            gard[6] = 13;
+            pictureBox1307.Image = global::N_Qu.Properties.Resources.CALSANEX;
+            pictureBox07.Enabled = false;
+            pictureBox17.Enabled = false;
+            pictureBox27.Enabled = false;
+            pictureBox37.Enabled = false;
+            pictureBox47.Enabled = false;
+            pictureBox57.Enabled = false;
+            pictureBox67.Enabled = false;
+            pictureBox77.Enabled = false;
+            pictureBox87.Enabled = false;
+            pictureBox97.Enabled = false;
+            pictureBox1007.Enabled = false;
+            pictureBox1107.Enabled = false;
+            pictureBox1207.Enabled = false;
+            pictureBox1307.Enabled = false;
+            pictureBox1407.Enabled = false;
+            pictureBox1507.Enabled = false;
+        }
+
+        /// <summary>
+        /// This handler covers row 14 at column index 6.
+        /// </summary>
+        private void pictureBox1407_Click(object sender, EventArgs e)
+        {
+            Matress_CALSANEX[14, 6] = 1;
+            gard[6] = 14;
+            pictureBox1407.Image = global::N_Qu.Properties.Resources.CALSANEX;
+            pictureBox07.Enabled = false;
+            pictureBox17.Enabled = false;
+            pictureBox27.Enabled = false;
+            pictureBox37.Enabled = false;
+            pictureBox47.Enabled = false;
+            pictureBox57.Enabled = false;
+            pictureBox67.Enabled = false;
+            pictureBox77.Enabled = false;
+            pictureBox87.Enabled = false;
+            pictureBox97.Enabled = false;
+            pictureBox1007.Enabled = false;
+            pictureBox1107.Enabled = false;
+            pictureBox1207.Enabled = false;
+            pictureBox1307.Enabled = false;
+            pictureBox1407.Enabled = false;
+            pictureBox1507.Enabled = false;
+        }
+
+        /// <summary>
+        /// This handler covers row 15 at column index 6.
+        /// </summary>
+        private void pictureBox1507_Click(object sender, EventArgs e)
+        {
+            Matress_CALSANEX[15, 6] = 1;
+            gard[6] = 15;
+            pictureBox1507.Image = global::N_Qu.Properties.Resources.CALSANEX;
+            pictureBox07.Enabled = false;
+            pictureBox17.Enabled = false;
+            pictureBox27.Enabled = false;
+            pictureBox37.Enabled = false;
+            pictureBox47.Enabled = false;
+            pictureBox57.Enabled = false;
+            pictureBox67.Enabled = false;
+            pictureBox77.Enabled = false;
+            pictureBox87.Enabled = false;
+            pictureBox97.Enabled = false;
+            pictureBox1007.Enabled = false;
+            pictureBox1107.Enabled = false;
+            pictureBox1207.Enabled = false;
+            pictureBox1307.Enabled = false;
+            pictureBox1407.Enabled = false;
+            pictureBox1507.Enabled = false;
+        }
+
+        /// <summary>
+        /// This handler covers row 10 at column index 7.
+        /// </summary>
+        private void pictureBox1008_Click(object sender, EventArgs e)
+        {
+            Matress_CALSANEX[10, 7] = 1;
+            gard[7] = 10;
+            pictureBox1008.Image = global::N_Qu.Properties.Resources.CALSANEX;
+            pictureBox08.Enabled = false;
+            pictureBox18.Enabled = false;
+            pictureBox28.Enabled = false;
+            pictureBox38.Enabled = false;
+            pictureBox48.Enabled = false;
+            pictureBox58.Enabled = false;
+            pictureBox68.Enabled = false;
+            pictureBox78.Enabled = false;
+            pictureBox88.Enabled = false;
+            pictureBox98.Enabled = false;
+            pictureBox1008.Enabled = false;
+            pictureBox1108.Enabled = false;
+            pictureBox1208.Enabled = false;
+            pictureBox1308.Enabled = false;
+            pictureBox1408.Enabled = false;
+            pictureBox1508.Enabled = false;
+        }
+
+        /// <summary>
+        /// This handler covers row 11 at column index 7.
+        /// </summary>
+        private void pictureBox1108_Click(object sender, EventArgs e)
+        {
+            Matress_CALSANEX[11, 7] = 1;
+            gard[7] = 11;
+            pictureBox1108.Image = global::N_Qu.Properties.Resources.CALSANEX;
+            pictureBox08.Enabled = false;
+            pictureBox18.Enabled = false;
+            pictureBox28.Enabled = false;
+            pictureBox38.Enabled = false;
+            pictureBox48.Enabled = false;
+            pictureBox58.Enabled = false;
+            pictureBox68.Enabled = false;
+            pictureBox78.Enabled = false;
+            pictureBox88.Enabled = false;
+            pictureBox98.Enabled = false;
+            pictureBox1008.Enabled = false;
+            pictureBox1108.Enabled = false;
+            pictureBox1208.Enabled = false;
+            pictureBox1308.Enabled = false;
+            pictureBox1408.Enabled = false;
+            pictureBox1508.Enabled = false;
+        }
+
+        /// <summary>
+        /// This handler covers row 12 at column index 7.
+        /// </summary>
+        private void pictureBox1208_Click(object sender, EventArgs e)
+        {
+            Matress_CALSANEX[12, 7] = 1;
+            gard[7] = 12;
+            pictureBox1208.Image = global::N_Qu.Properties.Resources.CALSANEX;
+            pictureBox08.Enabled = false;
+            pictureBox18.Enabled = false;
+            pictureBox28.Enabled = false;
+            pictureBox38.Enabled = false;
+            pictureBox48.Enabled = false;
+            pictureBox58.Enabled = false;
+            pictureBox68.Enabled = false;
+            pictureBox78.Enabled = false;
+            pictureBox88.Enabled = false;
+            pictureBox98.Enabled = false;
+            pictureBox1008.Enabled = false;
+            pictureBox1108.Enabled = false;
+            pictureBox1208.Enabled = false;
+            pictureBox1308.Enabled = false;
+            pictureBox1408.Enabled = false;
+            pictureBox1508.Enabled = false;
+        }
+
+        /// <summary>
+        /// This handler covers row 13 at column index 7.
+        /// </summary>
+        private void pictureBox1308_Click(object sender, EventArgs e)
+        {
+            Matress_CALSANEX[13, 7] = 1;
+            gard[7] = 13;
+            pictureBox1308.Image = global::N_Qu.Properties.Resources.CALSANEX;
+            pictureBox08.Enabled = false;
+            pictureBox18.Enabled = false;
+            pictureBox28.Enabled = false;
+            pictureBox38.Enabled = false;
+            pictureBox48.Enabled = false;
+            pictureBox58.Enabled = false;
+            pictureBox68.Enabled = false;
+            pictureBox78.Enabled = false;
+            pictureBox88.Enabled = false;
+            pictureBox98.Enabled = false;
+            pictureBox1008.Enabled = false;
+            pictureBox1108.Enabled = false;
+            pictureBox1208.Enabled = false;
+            pictureBox1308.Enabled = false;
+            pictureBox1408.Enabled = false;
+            pictureBox1508.Enabled = false;
+        }
+
+        /// <summary>
+        /// This handler covers row 14 at column index 7.
+        /// </summary>
+        private void pictureBox1408_Click(object sender, EventArgs e)
+        {
+            Matress_CALSANEX[14, 7] = 1;
+            gard[7] = 14;
+            pictureBox1408.Image = global::N_Qu.Properties.Resources.CALSANEX;
+            pictureBox08.Enabled = false;
+            pictureBox18.Enabled = false;
+            pictureBox28.Enabled = false;
+            pictureBox38.Enabled = false;
+            pictureBox48.Enabled = false;
+            pictureBox58.Enabled = false;
+            pictureBox68.Enabled = false;
+            pictureBox78.Enabled = false;
+            pictureBox88.Enabled = false;
+            pictureBox98.Enabled = false;
+            pictureBox1008.Enabled = false;
+            pictureBox1108.Enabled = false;
+            pictureBox1208.Enabled = false;
+            pictureBox1308.Enabled = false;
+            pictureBox1408.Enabled = false;
+            pictureBox1508.Enabled = false;
+        }
+
+        /// <summary>
+        /// This handler covers row 15 at column index 7.
+        /// </summary>
+        private void pictureBox1508_Click(object sender, EventArgs e)
+        {
+            Matress_CALSANEX[15, 7] = 1;
+            gard[7] = 15;
+            pictureBox1508.Image = global::N_Qu.Properties.Resources.CALSANEX;
+            pictureBox08.Enabled = false;
+            pictureBox18.Enabled = false;
+            pictureBox28.Enabled = false;
+            pictureBox38.Enabled = false;
+            pictureBox48.Enabled = false;
+            pictureBox58.Enabled = false;
+            pictureBox68.Enabled = false;
+            pictureBox78.Enabled = false;
+            pictureBox88.Enabled = false;
+            pictureBox98.Enabled = false;
+            pictureBox1008.Enabled = false;
+            pictureBox1108.Enabled = false;
+            pictureBox1208.Enabled = false;
+            pictureBox1308.Enabled = false;
+            pictureBox1408.Enabled = false;
+            pictureBox1508.Enabled = false;
+        }
+
+        /// <summary>
         /// From here the column number has two digits and the row has one. In pictureBox011, the
         /// prefix 0 is the row and the suffix 11 is column 11, so the column index is 10.
         /// </summary>

@@ -12,12 +12,6 @@ namespace N_Qu.Tests
         // The cells whose handler opens a modal message box, which would block a test.
         private static readonly int[][] MessageBoxCells = { new[] { 0, 0 }, new[] { 1, 0 }, new[] { 2, 0 }, new[] { 3, 0 }, new[] { 2, 3 } };
 
-        // The cells in rows 10-15 of columns 5, 6, 7 and 9 have no handler yet.
-        private static bool Unhandled(int row, int column)
-        {
-            return row > 9 && (column == 5 || column == 6 || column == 7 || column == 9);
-        }
-
         private static string CellName(int row, int column)
         {
             return "pictureBox" + row + (column + 1).ToString(row > 9 || column > 8 ? "00" : "0");
@@ -119,7 +113,7 @@ namespace N_Qu.Tests
             {
                 for (int column = 0; column < 16; column++)
                 {
-                    if (Unhandled(row, column) || MessageBoxCells.Any(cell => cell[0] == row && cell[1] == column))
+                    if (MessageBoxCells.Any(cell => cell[0] == row && cell[1] == column))
                     {
                         continue;
                     }
