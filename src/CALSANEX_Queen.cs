@@ -6,8 +6,8 @@ namespace N_Qu
     public partial class CALSANEX_QUEEN : UserControl
     {
         /// <summary>
-        /// This field is set on each Draw_CALSANEX call to the surface from CreateGraphics. Before the
-        /// first call it is null.
+        /// This field is set on each Draw_CALSANEX call to the surface from CreateGraphics, which that
+        /// call disposes once the lines are drawn. Before the first call it is null.
         /// </summary>
         private Graphics CALSANEX_Line;
         private System.Drawing.Pen pen1;
@@ -304,7 +304,7 @@ namespace N_Qu
         public void Draw_CALSANEX()
         {
             // A new Graphics object is taken on every call, and this field holds only the latest
-            // one.
+            // one. It and the pen are disposed at the end of the call.
             this.CALSANEX_Line = base.CreateGraphics();
             Color red = Color.Red;
             // The pen is 6 pixels wide and centred on each line. Lines at x = 0 therefore lose
@@ -313,19 +313,21 @@ namespace N_Qu
             // This is the top edge of the grid, at y = 50. The band above it is left without
             // lines.
             this.CALSANEX_Line.DrawLine(this.pen1, 700, 50, 0, 50);
-            for (int i = 0; i < 12; i++)
+            for (int i = 0; i < 10; i++)
             {
-                // These lines are 70 pixels apart starting at y = 120. With i running from 0 to 11
-                // they fall at 120, 190, ... 890. Each one spans x from 0 to 700.
+                // These lines are 70 pixels apart starting at y = 120. With i running from 0 to 9
+                // they fall at 120, 190, ... 750. Each one spans x from 0 to 700.
                 this.CALSANEX_Line.DrawLine(this.pen1, 700, 120 + 70 * i, 0, 120 + 70 * i);
             }
             // The 11 vertical lines sit at x = 0, 70, ... 700. They give 10 columns of 70 pixels.
             for (int j = 0; j < 11; j++)
             {
-                // Each vertical line runs from y = 50 down to y = 740. That is the top edge plus
+                // Each vertical line runs from y = 50 down to y = 750. That is the top edge plus
                 // ten 70-pixel rows.
-                this.CALSANEX_Line.DrawLine(this.pen1, 70 * j, 740, 70 * j, 50);
+                this.CALSANEX_Line.DrawLine(this.pen1, 70 * j, 750, 70 * j, 50);
             }
+            this.pen1.Dispose();
+            this.CALSANEX_Line.Dispose();
         }
 
         /// <summary>

@@ -80,28 +80,33 @@ namespace N_Qu.Tests
         }
 
         [Fact]
-        public void DrawLeavesRedLinesBetweenTheCells()
+        public void DrawLeavesRedLinesBetweenTheCellsAndEndsTheGridAtTenRows()
         {
             CALSANEX_QUEEN queen = new CALSANEX_QUEEN();
             using (Show(queen))
             {
-                // x = 142 lies in the gap between columns 2 and 3, on the vertical line at x = 140.
-                Point gap = queen.PointToScreen(new Point(142, 100));
-                Func<Color> read = () =>
+                // A host may give the control more room than the board needs.
+                queen.Size = new Size(766, 900);
+                Application.DoEvents();
+                Func<int, int, int> read = (x, y) =>
                 {
                     using (Bitmap shot = new Bitmap(1, 1))
                     {
                         using (Graphics g = Graphics.FromImage(shot))
                         {
-                            g.CopyFromScreen(gap, Point.Empty, shot.Size);
+                            g.CopyFromScreen(queen.PointToScreen(new Point(x, y)), Point.Empty, shot.Size);
                         }
-                        return shot.GetPixel(0, 0);
+                        return shot.GetPixel(0, 0).ToArgb();
                     }
                 };
-                Assert.NotEqual(Color.Red.ToArgb(), read().ToArgb());
+                // x = 142 lies in the gap between columns 2 and 3, on the vertical line at x = 140.
+                Assert.NotEqual(Color.Red.ToArgb(), read(142, 100));
                 queen.Draw_CALSANEX();
                 Application.DoEvents();
-                Assert.Equal(Color.Red.ToArgb(), read().ToArgb());
+                Assert.Equal(Color.Red.ToArgb(), read(142, 100));
+                // The vertical lines reach the bottom line at y = 750, and no line lies below it.
+                Assert.Equal(Color.Red.ToArgb(), read(142, 746));
+                Assert.NotEqual(Color.Red.ToArgb(), read(35, 820));
             }
         }
 
