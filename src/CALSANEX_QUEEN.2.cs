@@ -13,7 +13,7 @@ namespace N_Qu
 		/// Runs once when the control first loads. The size is fixed at 190 by 240 pixels before
 		/// Size_CALSANEX is called, and the count is passed as the string "4", not as a number.
 		/// </summary>
-		private void UserControl1_Load(object sender, System.EventArgs e)
+		private void CALSANEX_QUEEN_Load(object sender, System.EventArgs e)
 		{
             this.Size = new System.Drawing.Size(190,240);
             Size_CALSANEX("4");
@@ -24,10 +24,10 @@ namespace N_Qu
 		/// <summary>
 		/// Places a queen at row 0, column 1. Every cell handler follows the same steps: mark
 		/// Matress_CALSANEX[row, column] with 1, store the row in gard[column], draw the queen, then
-		/// disable every box in that column. The number in the handler name is the column plus one.
-		/// The box name is the row followed by that same number.
+		/// disable every box in that column. A handler is named after its box: the row, then the
+		/// column plus one.
 		/// </summary>
-		private void pictureBox2_Click(object sender, System.EventArgs e)
+		private void pictureBox02_Click(object sender, System.EventArgs e)
 		{
 			
 				
@@ -71,7 +71,7 @@ namespace N_Qu
 		/// Places a queen at row 0, column 2. Sets Matress_CALSANEX[0, 2] and gard[2] = 0, and draws on
 		/// pictureBox03.
 		/// </summary>
-		private void pictureBox3_Click(object sender, System.EventArgs e)
+		private void pictureBox03_Click(object sender, System.EventArgs e)
 		{
 			
 				
@@ -105,7 +105,7 @@ namespace N_Qu
 		/// <summary>
 		/// Places a queen at row 0, column 3. Sets gard[3] = 0 and draws on pictureBox04.
 		/// </summary>
-		private void pictureBox4_Click(object sender, System.EventArgs e)
+		private void pictureBox04_Click(object sender, System.EventArgs e)
 		{
 
 			Matress_CALSANEX[0, 3] = 1;
@@ -138,7 +138,7 @@ namespace N_Qu
 		/// Places a queen at row 0, column 0. This is the only row 0 handler that shows a dialog,
 		/// and it shows it between recording the cell and drawing it.
 		/// </summary>
-		private void pictureBox1_Click(object sender, System.EventArgs e)
+		private void pictureBox01_Click(object sender, System.EventArgs e)
 		{
 			
 			
@@ -173,7 +173,7 @@ namespace N_Qu
 		/// <summary>
 		/// Places a queen at row 0, column 4. Sets gard[4] = 0 and draws on pictureBox05.
 		/// </summary>
-		private void pictureBox5_Click(object sender, System.EventArgs e)
+		private void pictureBox05_Click(object sender, System.EventArgs e)
 		{
 			
 			
@@ -207,7 +207,7 @@ namespace N_Qu
 		/// <summary>
 		/// Places a queen at row 0, column 5. Sets gard[5] = 0 and draws on pictureBox06.
 		/// </summary>
-		private void pictureBox6_Click(object sender, System.EventArgs e)
+		private void pictureBox06_Click(object sender, System.EventArgs e)
 		{
 			
 				
@@ -240,7 +240,7 @@ namespace N_Qu
 		/// <summary>
 		/// Places a queen at row 0, column 6. Sets gard[6] = 0 and draws on pictureBox07.
 		/// </summary>
-		private void pictureBox7_Click(object sender, System.EventArgs e)
+		private void pictureBox07_Click(object sender, System.EventArgs e)
 		{
 			
 			
@@ -274,7 +274,7 @@ namespace N_Qu
 		/// <summary>
 		/// Places a queen at row 0, column 7. Sets gard[7] = 0 and draws on pictureBox08.
 		/// </summary>
-		private void pictureBox8_Click(object sender, System.EventArgs e)
+		private void pictureBox08_Click(object sender, System.EventArgs e)
 		{
 			
 				
@@ -307,7 +307,7 @@ namespace N_Qu
 		/// <summary>
 		/// Places a queen at row 0, column 8. Sets gard[8] = 0 and draws on pictureBox09.
 		/// </summary>
-		private void pictureBox9_Click(object sender, System.EventArgs e)
+		private void pictureBox09_Click(object sender, System.EventArgs e)
 		{
 			
 Matress_CALSANEX[0, 8] = 1;
@@ -339,7 +339,7 @@ Matress_CALSANEX[0, 8] = 1;
 		/// <summary>
 		/// Places a queen at row 0, column 9. Sets gard[9] = 0 and draws on pictureBox010.
 		/// </summary>
-		private void pictureBox10_Click(object sender, System.EventArgs e)
+		private void pictureBox010_Click(object sender, System.EventArgs e)
 		{
 			
 			 
@@ -369,13 +369,13 @@ Matress_CALSANEX[0, 9] = 1;
 			
 			
 		}
-		private void UserControl1_Click(object sender, System.EventArgs e)
+		private void CALSANEX_QUEEN_Click(object sender, System.EventArgs e)
 		{
 			
 			
 		}
 
-		private void UserControl1_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		private void CALSANEX_QUEEN_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
 			
 		}
@@ -415,7 +415,7 @@ Matress_CALSANEX[0, 9] = 1;
         }
 
         /// <summary>
-        /// The column 0 handlers from here on use the same lock list as pictureBox1_Click, and only
+        /// The column 0 handlers from here on use the same lock list as pictureBox01_Click, and only
         /// the row changes. This one is row 1, so gard[0] = 1.
         /// </summary>
         private void pictureBox11_Click(object sender, EventArgs e)
@@ -955,7 +955,7 @@ Matress_CALSANEX[0, 9] = 1;
 
         /// <summary>
         /// Places a queen at row 1, column 2, so gard[2] = 1. It locks the same sixteen boxes as
-        /// pictureBox3_Click.
+        /// pictureBox03_Click.
         /// </summary>
         private void pictureBox13_Click(object sender, EventArgs e)
         {

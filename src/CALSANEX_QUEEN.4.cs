@@ -541,11 +541,9 @@ namespace N_Qu {
             pictureBox1510.Enabled = false;
         }
         /// <summary>
-        /// This handler name does not follow the row and column pattern. The square it updates is
-        /// row 2, column 9, which is pictureBox210. The control that raises this handler is set by
-        /// the event wiring, not by the name, so match handlers to squares by their body.
+        /// This handler updates row 2, column 9, which is pictureBox210.
         /// </summary>
-        private void pictureBox30_Click(object sender, EventArgs e)
+        private void pictureBox210_Click(object sender, EventArgs e)
         {
             Matress_CALSANEX[2, 9] = 1;
             gard[9] = 2;
@@ -568,10 +566,10 @@ namespace N_Qu {
             pictureBox1510.Enabled = false;
         }
         /// <summary>
-        /// The name does not match the pattern. This handler updates row 3, column 9, drawing on
+        /// This handler updates row 3, column 9, drawing on
         /// pictureBox310 and setting gard[9] = 3.
         /// </summary>
-        private void pictureBox40_Click(object sender, EventArgs e)
+        private void pictureBox310_Click(object sender, EventArgs e)
         {
             Matress_CALSANEX[3, 9] = 1;
             gard[9] = 3;
@@ -594,10 +592,10 @@ namespace N_Qu {
             pictureBox1510.Enabled = false;
         }
         /// <summary>
-        /// The name does not match the pattern. This handler updates row 4, column 9, which is
+        /// This handler updates row 4, column 9, which is
         /// pictureBox410.
         /// </summary>
-        private void pictureBox50_Click(object sender, EventArgs e)
+        private void pictureBox410_Click(object sender, EventArgs e)
         {
             Matress_CALSANEX[4, 9] = 1;
             gard[9] = 4;
@@ -620,10 +618,10 @@ namespace N_Qu {
             pictureBox1510.Enabled = false;
         }
         /// <summary>
-        /// The name does not match the pattern. This handler updates row 5, column 9, which is
+        /// This handler updates row 5, column 9, which is
         /// pictureBox510.
         /// </summary>
-        private void pictureBox60_Click(object sender, EventArgs e)
+        private void pictureBox510_Click(object sender, EventArgs e)
         {
             Matress_CALSANEX[5, 9] = 1;
             gard[9] = 5;
@@ -646,10 +644,10 @@ namespace N_Qu {
             pictureBox1510.Enabled = false;
         }
         /// <summary>
-        /// The name does not match the pattern. This handler updates row 6, column 9, which is
+        /// This handler updates row 6, column 9, which is
         /// pictureBox610.
         /// </summary>
-        private void pictureBox70_Click(object sender, EventArgs e)
+        private void pictureBox610_Click(object sender, EventArgs e)
         {
             Matress_CALSANEX[6, 9] = 1;
             gard[9] = 6;
@@ -672,10 +670,10 @@ namespace N_Qu {
             pictureBox1510.Enabled = false;
         }
         /// <summary>
-        /// The name does not match the pattern. This handler updates row 7, column 9, which is
+        /// This handler updates row 7, column 9, which is
         /// pictureBox710.
         /// </summary>
-        private void pictureBox80_Click(object sender, EventArgs e)
+        private void pictureBox710_Click(object sender, EventArgs e)
         {
             Matress_CALSANEX[7, 9] = 1;
             gard[9] = 7;
@@ -698,10 +696,10 @@ namespace N_Qu {
             pictureBox1510.Enabled = false;
         }
         /// <summary>
-        /// The name does not match the pattern. This handler updates row 8, column 9, which is
+        /// This handler updates row 8, column 9, which is
         /// pictureBox810.
         /// </summary>
-        private void pictureBox90_Click(object sender, EventArgs e)
+        private void pictureBox810_Click(object sender, EventArgs e)
         {
             Matress_CALSANEX[8, 9] = 1;
             gard[9] = 8;
@@ -724,10 +722,10 @@ namespace N_Qu {
             pictureBox1510.Enabled = false;
         }
         /// <summary>
-        /// The name does not match the pattern. This handler updates row 9, column 9, which is
+        /// This handler updates row 9, column 9, which is
         /// pictureBox910, and sets gard[9] = 9.
         /// </summary>
-        private void pictureBox100_Click(object sender, EventArgs e)
+        private void pictureBox910_Click(object sender, EventArgs e)
         {
             Matress_CALSANEX[9, 9] = 1;
             gard[9] = 9;

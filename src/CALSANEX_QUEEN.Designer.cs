@@ -28,25 +28,24 @@ namespace N_Qu
             this.pictureBox2.Name = "pictureBox2";
             this.pictureBox2.Location = new Point(96, 0);
             this.pictureBox2.Size = new Size(46, 45);
-            this.pictureBox2.Click += new EventHandler(this.pictureBox2_Click_1);
+            this.pictureBox2.Click += new EventHandler(this.pictureBox2_Click);
             this.Controls.Add(this.pictureBox2);
             this.pictureBox101 = new PictureBox();
             this.pictureBox101.Name = "pictureBox101";
             this.pictureBox101.Location = new Point(144, 0);
             this.pictureBox101.Size = new Size(46, 45);
             this.Controls.Add(this.pictureBox101);
-            // One line a cell, row by row: the field, its row and column, and the handler whose
-            // body sets that box's Image.
-            this.pictureBox01 = this.Cell(0, 0, this.pictureBox1_Click);
-            this.pictureBox02 = this.Cell(0, 1, this.pictureBox2_Click);
-            this.pictureBox03 = this.Cell(0, 2, this.pictureBox3_Click);
-            this.pictureBox04 = this.Cell(0, 3, this.pictureBox4_Click);
-            this.pictureBox05 = this.Cell(0, 4, this.pictureBox5_Click);
-            this.pictureBox06 = this.Cell(0, 5, this.pictureBox6_Click);
-            this.pictureBox07 = this.Cell(0, 6, this.pictureBox7_Click);
-            this.pictureBox08 = this.Cell(0, 7, this.pictureBox8_Click);
-            this.pictureBox09 = this.Cell(0, 8, this.pictureBox9_Click);
-            this.pictureBox010 = this.Cell(0, 9, this.pictureBox10_Click);
+            // One line a cell, row by row: the field, its row and column, and its handler.
+            this.pictureBox01 = this.Cell(0, 0, this.pictureBox01_Click);
+            this.pictureBox02 = this.Cell(0, 1, this.pictureBox02_Click);
+            this.pictureBox03 = this.Cell(0, 2, this.pictureBox03_Click);
+            this.pictureBox04 = this.Cell(0, 3, this.pictureBox04_Click);
+            this.pictureBox05 = this.Cell(0, 4, this.pictureBox05_Click);
+            this.pictureBox06 = this.Cell(0, 5, this.pictureBox06_Click);
+            this.pictureBox07 = this.Cell(0, 6, this.pictureBox07_Click);
+            this.pictureBox08 = this.Cell(0, 7, this.pictureBox08_Click);
+            this.pictureBox09 = this.Cell(0, 8, this.pictureBox09_Click);
+            this.pictureBox010 = this.Cell(0, 9, this.pictureBox010_Click);
             this.pictureBox011 = this.Cell(0, 10, this.pictureBox011_Click);
             this.pictureBox012 = this.Cell(0, 11, this.pictureBox012_Click);
             this.pictureBox013 = this.Cell(0, 12, this.pictureBox013_Click);
@@ -78,7 +77,7 @@ namespace N_Qu
             this.pictureBox27 = this.Cell(2, 6, this.pictureBox27_Click);
             this.pictureBox28 = this.Cell(2, 7, this.pictureBox28_Click);
             this.pictureBox29 = this.Cell(2, 8, this.pictureBox29_Click);
-            this.pictureBox210 = this.Cell(2, 9, this.pictureBox30_Click);
+            this.pictureBox210 = this.Cell(2, 9, this.pictureBox210_Click);
             this.pictureBox211 = this.Cell(2, 10, this.pictureBox211_Click);
             this.pictureBox212 = this.Cell(2, 11, this.pictureBox212_Click);
             this.pictureBox213 = this.Cell(2, 12, this.pictureBox213_Click);
@@ -94,7 +93,7 @@ namespace N_Qu
             this.pictureBox37 = this.Cell(3, 6, this.pictureBox37_Click);
             this.pictureBox38 = this.Cell(3, 7, this.pictureBox38_Click);
             this.pictureBox39 = this.Cell(3, 8, this.pictureBox39_Click);
-            this.pictureBox310 = this.Cell(3, 9, this.pictureBox40_Click);
+            this.pictureBox310 = this.Cell(3, 9, this.pictureBox310_Click);
             this.pictureBox311 = this.Cell(3, 10, this.pictureBox311_Click);
             this.pictureBox312 = this.Cell(3, 11, this.pictureBox312_Click);
             this.pictureBox313 = this.Cell(3, 12, this.pictureBox313_Click);
@@ -110,7 +109,7 @@ namespace N_Qu
             this.pictureBox47 = this.Cell(4, 6, this.pictureBox47_Click);
             this.pictureBox48 = this.Cell(4, 7, this.pictureBox48_Click);
             this.pictureBox49 = this.Cell(4, 8, this.pictureBox49_Click);
-            this.pictureBox410 = this.Cell(4, 9, this.pictureBox50_Click);
+            this.pictureBox410 = this.Cell(4, 9, this.pictureBox410_Click);
             this.pictureBox411 = this.Cell(4, 10, this.pictureBox411_Click);
             this.pictureBox412 = this.Cell(4, 11, this.pictureBox412_Click);
             this.pictureBox413 = this.Cell(4, 12, this.pictureBox413_Click);
@@ -126,7 +125,7 @@ namespace N_Qu
             this.pictureBox57 = this.Cell(5, 6, this.pictureBox57_Click);
             this.pictureBox58 = this.Cell(5, 7, this.pictureBox58_Click);
             this.pictureBox59 = this.Cell(5, 8, this.pictureBox59_Click);
-            this.pictureBox510 = this.Cell(5, 9, this.pictureBox60_Click);
+            this.pictureBox510 = this.Cell(5, 9, this.pictureBox510_Click);
             this.pictureBox511 = this.Cell(5, 10, this.pictureBox511_Click);
             this.pictureBox512 = this.Cell(5, 11, this.pictureBox512_Click);
             this.pictureBox513 = this.Cell(5, 12, this.pictureBox513_Click);
@@ -142,7 +141,7 @@ namespace N_Qu
             this.pictureBox67 = this.Cell(6, 6, this.pictureBox67_Click);
             this.pictureBox68 = this.Cell(6, 7, this.pictureBox68_Click);
             this.pictureBox69 = this.Cell(6, 8, this.pictureBox69_Click);
-            this.pictureBox610 = this.Cell(6, 9, this.pictureBox70_Click);
+            this.pictureBox610 = this.Cell(6, 9, this.pictureBox610_Click);
             this.pictureBox611 = this.Cell(6, 10, this.pictureBox611_Click);
             this.pictureBox612 = this.Cell(6, 11, this.pictureBox612_Click);
             this.pictureBox613 = this.Cell(6, 12, this.pictureBox613_Click);
@@ -158,7 +157,7 @@ namespace N_Qu
             this.pictureBox77 = this.Cell(7, 6, this.pictureBox77_Click);
             this.pictureBox78 = this.Cell(7, 7, this.pictureBox78_Click);
             this.pictureBox79 = this.Cell(7, 8, this.pictureBox79_Click);
-            this.pictureBox710 = this.Cell(7, 9, this.pictureBox80_Click);
+            this.pictureBox710 = this.Cell(7, 9, this.pictureBox710_Click);
             this.pictureBox711 = this.Cell(7, 10, this.pictureBox711_Click);
             this.pictureBox712 = this.Cell(7, 11, this.pictureBox712_Click);
             this.pictureBox713 = this.Cell(7, 12, this.pictureBox713_Click);
@@ -174,7 +173,7 @@ namespace N_Qu
             this.pictureBox87 = this.Cell(8, 6, this.pictureBox87_Click);
             this.pictureBox88 = this.Cell(8, 7, this.pictureBox88_Click);
             this.pictureBox89 = this.Cell(8, 8, this.pictureBox89_Click);
-            this.pictureBox810 = this.Cell(8, 9, this.pictureBox90_Click);
+            this.pictureBox810 = this.Cell(8, 9, this.pictureBox810_Click);
             this.pictureBox811 = this.Cell(8, 10, this.pictureBox811_Click);
             this.pictureBox812 = this.Cell(8, 11, this.pictureBox812_Click);
             this.pictureBox813 = this.Cell(8, 12, this.pictureBox813_Click);
@@ -190,7 +189,7 @@ namespace N_Qu
             this.pictureBox97 = this.Cell(9, 6, this.pictureBox97_Click);
             this.pictureBox98 = this.Cell(9, 7, this.pictureBox98_Click);
             this.pictureBox99 = this.Cell(9, 8, this.pictureBox99_Click);
-            this.pictureBox910 = this.Cell(9, 9, this.pictureBox100_Click);
+            this.pictureBox910 = this.Cell(9, 9, this.pictureBox910_Click);
             this.pictureBox911 = this.Cell(9, 10, this.pictureBox911_Click);
             this.pictureBox912 = this.Cell(9, 11, this.pictureBox912_Click);
             this.pictureBox913 = this.Cell(9, 12, this.pictureBox913_Click);
@@ -295,9 +294,9 @@ namespace N_Qu
             this.pictureBox1516 = this.Cell(15, 15, this.pictureBox1516_Click);
             this.Name = "CALSANEX_QUEEN";
             this.Size = new Size(190, 240);
-            this.Load += new EventHandler(this.UserControl1_Load);
-            this.Click += new EventHandler(this.UserControl1_Click);
-            this.MouseDown += new MouseEventHandler(this.UserControl1_MouseDown);
+            this.Load += new EventHandler(this.CALSANEX_QUEEN_Load);
+            this.Click += new EventHandler(this.CALSANEX_QUEEN_Click);
+            this.MouseDown += new MouseEventHandler(this.CALSANEX_QUEEN_MouseDown);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -1213,7 +1213,7 @@ namespace N_Qu
             pictureBox1511.Enabled = false;
         }
 
-        private void pictureBox2_Click_1(object sender, EventArgs e)
+        private void pictureBox2_Click(object sender, EventArgs e)
         {
 
         }
