@@ -305,11 +305,10 @@ namespace N_Qu
         {
             // A new Graphics object is taken on every call, and this field holds only the latest
             // one. It and the pen are disposed at the end of the call.
-            this.CALSANEX_Line = base.CreateGraphics();
-            Color red = Color.Red;
+            this.CALSANEX_Line = this.CreateGraphics();
             // The pen is 6 pixels wide and centred on each line. Lines at x = 0 therefore lose
             // half their width outside the control's left edge.
-            this.pen1 = new System.Drawing.Pen(red, 6f);
+            this.pen1 = new System.Drawing.Pen(Color.Red, 6f);
             // This is the top edge of the grid, at y = 50. The band above it is left without
             // lines.
             this.CALSANEX_Line.DrawLine(this.pen1, 700, 50, 0, 50);
@@ -346,7 +345,7 @@ namespace N_Qu
             // For "8": num = 4, so the size is 190 + 48*4 = 382 wide and 235 + 47*4 = 423 high.
             // For "16": num = 12, so it is 766 by 799. The width and height steps differ by one
             // pixel, so the control does not stay square as the board grows.
-            base.Size = new Size(0xbe + (0x30 * num), 0xeb + (0x2f * num));
+            this.Size = new Size(190 + 48 * num, 235 + 47 * num);
         }
     }
 }
