@@ -709,7 +709,6 @@ namespace N_Qu
             Matress_CALSANEX[6, 5] = 1;
             gard[5] = 6;
             pictureBox66.Image = Properties.Resources.CALSANEX;
-            pictureBox66.Image = Properties.Resources.CALSANEX;
             pictureBox06.Enabled = false;
             pictureBox16.Enabled = false;
             pictureBox26.Enabled = false;

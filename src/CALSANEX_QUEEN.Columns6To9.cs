@@ -98,7 +98,6 @@ namespace N_Qu {
             Matress_CALSANEX[1, 7] = 1;
             gard[7] = 1;
             pictureBox18.Image = N_Qu.Properties.Resources.CALSANEX;
-            pictureBox18.Image = N_Qu.Properties.Resources.CALSANEX;
             // Locks column 7, rows 0 to 15, so only the first click in that column is recorded.
             pictureBox08.Enabled = false;
             pictureBox18.Enabled = false;
@@ -123,7 +122,6 @@ namespace N_Qu {
             // along with the rest of the column.
             Matress_CALSANEX[2, 7] = 1;
             gard[7] = 2;
-            pictureBox28.Image = N_Qu.Properties.Resources.CALSANEX;
             pictureBox28.Image = N_Qu.Properties.Resources.CALSANEX;
             pictureBox08.Enabled = false;
             pictureBox18.Enabled = false;
