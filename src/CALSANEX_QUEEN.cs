@@ -281,8 +281,8 @@ namespace N_Qu
         /// </summary>
         public int[,] Matress_CALSANEX = new int[16,16];
         /// <summary>
-        /// This is the per-row record, with one slot for each of up to 16 rows. It also starts all
-        /// zero and has the same upper limit of 16 as the matrix.
+        /// This is the per-column record: gard[column] holds the row of that column's queen, for up
+        /// to 16 columns. It also starts all zero and has the same upper limit of 16 as the matrix.
         /// </summary>
         public int[] gard = new int[16];
         private System.ComponentModel.IContainer components = null;
