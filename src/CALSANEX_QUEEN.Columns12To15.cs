@@ -43,8 +43,6 @@ namespace N_Qu
             this.pictureBox1313.Enabled = false;
             this.pictureBox1413.Enabled = false;
             this.pictureBox1513.Enabled = false;
-
-            return;
         }
 
         /// <summary>
@@ -78,8 +76,6 @@ namespace N_Qu
             this.pictureBox1313.Enabled = false;
             this.pictureBox1413.Enabled = false;
             this.pictureBox1513.Enabled = false;
-
-            return;
         }
 
         /// <summary>
@@ -111,8 +107,6 @@ namespace N_Qu
             this.pictureBox1314.Enabled = false;
             this.pictureBox1414.Enabled = false;
             this.pictureBox1514.Enabled = false;
-
-            return;
         }
 
         /// <summary>
@@ -140,8 +134,6 @@ namespace N_Qu
             this.pictureBox1314.Enabled = false;
             this.pictureBox1414.Enabled = false;
             this.pictureBox1514.Enabled = false;
-
-            return;
         }
 
         /// <summary>
@@ -169,8 +161,6 @@ namespace N_Qu
             this.pictureBox1314.Enabled = false;
             this.pictureBox1414.Enabled = false;
             this.pictureBox1514.Enabled = false;
-
-            return;
         }
 
         /// <summary>
@@ -198,8 +188,6 @@ namespace N_Qu
             this.pictureBox1314.Enabled = false;
             this.pictureBox1414.Enabled = false;
             this.pictureBox1514.Enabled = false;
-
-            return;
         }
 
         /// <summary>
@@ -227,8 +215,6 @@ namespace N_Qu
             this.pictureBox1314.Enabled = false;
             this.pictureBox1414.Enabled = false;
             this.pictureBox1514.Enabled = false;
-
-            return;
         }
 
         /// <summary>
@@ -256,8 +242,6 @@ namespace N_Qu
             this.pictureBox1314.Enabled = false;
             this.pictureBox1414.Enabled = false;
             this.pictureBox1514.Enabled = false;
-
-            return;
         }
 
         /// <summary>
@@ -285,8 +269,6 @@ namespace N_Qu
             this.pictureBox1314.Enabled = false;
             this.pictureBox1414.Enabled = false;
             this.pictureBox1514.Enabled = false;
-
-            return;
         }
 
         /// <summary>
@@ -313,8 +295,6 @@ namespace N_Qu
             this.pictureBox1314.Enabled = false;
             this.pictureBox1414.Enabled = false;
             this.pictureBox1514.Enabled = false;
-
-            return;
         }
 
         /// <summary>
@@ -342,8 +322,6 @@ namespace N_Qu
             this.pictureBox1314.Enabled = false;
             this.pictureBox1414.Enabled = false;
             this.pictureBox1514.Enabled = false;
-
-            return;
         }
 
         /// <summary>
@@ -370,8 +348,6 @@ namespace N_Qu
             this.pictureBox1314.Enabled = false;
             this.pictureBox1414.Enabled = false;
             this.pictureBox1514.Enabled = false;
-
-            return;
         }
 
         /// <summary>
@@ -398,8 +374,6 @@ namespace N_Qu
             this.pictureBox1314.Enabled = false;
             this.pictureBox1414.Enabled = false;
             this.pictureBox1514.Enabled = false;
-
-            return;
         }
 
         /// <summary>
@@ -426,8 +400,6 @@ namespace N_Qu
             this.pictureBox1314.Enabled = false;
             this.pictureBox1414.Enabled = false;
             this.pictureBox1514.Enabled = false;
-
-            return;
         }
 
         /// <summary>
@@ -455,8 +427,6 @@ namespace N_Qu
             this.pictureBox1314.Enabled = false;
             this.pictureBox1414.Enabled = false;
             this.pictureBox1514.Enabled = false;
-
-            return;
         }
 
         /// <summary>
@@ -484,8 +454,6 @@ namespace N_Qu
             this.pictureBox1314.Enabled = false;
             this.pictureBox1414.Enabled = false;
             this.pictureBox1514.Enabled = false;
-
-            return;
         }
 
         /// <summary>
@@ -513,8 +481,6 @@ namespace N_Qu
             this.pictureBox1314.Enabled = false;
             this.pictureBox1414.Enabled = false;
             this.pictureBox1514.Enabled = false;
-
-            return;
         }
 
         /// <summary>
@@ -541,8 +507,6 @@ namespace N_Qu
             this.pictureBox1314.Enabled = false;
             this.pictureBox1414.Enabled = false;
             this.pictureBox1514.Enabled = false;
-
-            return;
         }
 
         /// <summary>
@@ -570,8 +534,6 @@ namespace N_Qu
             this.pictureBox1315.Enabled = false;
             this.pictureBox1415.Enabled = false;
             this.pictureBox1515.Enabled = false;
-
-            return;
         }
 
         /// <summary>
@@ -598,8 +560,6 @@ namespace N_Qu
             this.pictureBox1315.Enabled = false;
             this.pictureBox1415.Enabled = false;
             this.pictureBox1515.Enabled = false;
-
-            return;
         }
 
         /// <summary>
@@ -626,8 +586,6 @@ namespace N_Qu
             this.pictureBox1315.Enabled = false;
             this.pictureBox1415.Enabled = false;
             this.pictureBox1515.Enabled = false;
-
-            return;
         }
 
         /// <summary>
@@ -654,8 +612,6 @@ namespace N_Qu
             this.pictureBox1315.Enabled = false;
             this.pictureBox1415.Enabled = false;
             this.pictureBox1515.Enabled = false;
-
-            return;
         }
 
         /// <summary>
@@ -683,8 +639,6 @@ namespace N_Qu
             this.pictureBox1315.Enabled = false;
             this.pictureBox1415.Enabled = false;
             this.pictureBox1515.Enabled = false;
-
-            return;
         }
 
         /// <summary>
@@ -711,8 +665,6 @@ namespace N_Qu
             this.pictureBox1315.Enabled = false;
             this.pictureBox1415.Enabled = false;
             this.pictureBox1515.Enabled = false;
-
-            return;
         }
 
         /// <summary>
@@ -740,8 +692,6 @@ namespace N_Qu
             this.pictureBox1315.Enabled = false;
             this.pictureBox1415.Enabled = false;
             this.pictureBox1515.Enabled = false;
-
-            return;
         }
 
         /// <summary>
@@ -768,8 +718,6 @@ namespace N_Qu
             this.pictureBox1315.Enabled = false;
             this.pictureBox1415.Enabled = false;
             this.pictureBox1515.Enabled = false;
-
-            return;
         }
 
         /// <summary>
@@ -796,8 +744,6 @@ namespace N_Qu
             this.pictureBox1315.Enabled = false;
             this.pictureBox1415.Enabled = false;
             this.pictureBox1515.Enabled = false;
-
-            return;
         }
 
         /// <summary>
@@ -824,8 +770,6 @@ namespace N_Qu
             this.pictureBox1315.Enabled = false;
             this.pictureBox1415.Enabled = false;
             this.pictureBox1515.Enabled = false;
-
-            return;
         }
 
         /// <summary>
@@ -852,8 +796,6 @@ namespace N_Qu
             this.pictureBox1315.Enabled = false;
             this.pictureBox1415.Enabled = false;
             this.pictureBox1515.Enabled = false;
-
-            return;
         }
 
         /// <summary>
@@ -880,8 +822,6 @@ namespace N_Qu
             this.pictureBox1315.Enabled = false;
             this.pictureBox1415.Enabled = false;
             this.pictureBox1515.Enabled = false;
-
-            return;
         }
 
         /// <summary>
@@ -908,8 +848,6 @@ namespace N_Qu
             this.pictureBox1315.Enabled = false;
             this.pictureBox1415.Enabled = false;
             this.pictureBox1515.Enabled = false;
-
-            return;
         }
 
         /// <summary>
@@ -936,8 +874,6 @@ namespace N_Qu
             this.pictureBox1315.Enabled = false;
             this.pictureBox1415.Enabled = false;
             this.pictureBox1515.Enabled = false;
-
-            return;
         }
 
         /// <summary>
@@ -964,8 +900,6 @@ namespace N_Qu
             this.pictureBox1315.Enabled = false;
             this.pictureBox1415.Enabled = false;
             this.pictureBox1515.Enabled = false;
-
-            return;
         }
 
         /// <summary>
@@ -993,8 +927,6 @@ namespace N_Qu
             this.pictureBox1315.Enabled = false;
             this.pictureBox1415.Enabled = false;
             this.pictureBox1515.Enabled = false;
-
-            return;
         }
 
         /// <summary>
@@ -1026,8 +958,6 @@ namespace N_Qu
             this.pictureBox1316.Enabled = false;
             this.pictureBox1416.Enabled = false;
             this.pictureBox1516.Enabled = false;
-
-            return;
         }
 
         /// <summary>
@@ -1055,8 +985,6 @@ namespace N_Qu
             this.pictureBox1316.Enabled = false;
             this.pictureBox1416.Enabled = false;
             this.pictureBox1516.Enabled = false;
-
-            return;
         }
     }
 }
